@@ -173,365 +173,1028 @@ namespace Obnetia.Sdk.Gui.UiLib
 
 
         /// <summary>
-        ///     Container for all Layout resource IDs
+        ///     Container for all Id resource IDs
         /// </summary>
-        public partial class Layout
+        public partial class Id
         {
-            public static int abc_action_bar_title_item;
+            public static int accelerate;
 
-            public static int abc_action_bar_up_container;
+            public static int accessibility_action_clickable_span;
 
-            public static int abc_action_menu_item_layout;
+            public static int accessibility_custom_action_0;
 
-            public static int abc_action_menu_layout;
+            public static int accessibility_custom_action_1;
 
-            public static int abc_action_mode_bar;
+            public static int accessibility_custom_action_10;
 
-            public static int abc_action_mode_close_item_material;
+            public static int accessibility_custom_action_11;
 
-            public static int abc_activity_chooser_view;
+            public static int accessibility_custom_action_12;
 
-            public static int abc_activity_chooser_view_list_item;
+            public static int accessibility_custom_action_13;
 
-            public static int abc_alert_dialog_button_bar_material;
+            public static int accessibility_custom_action_14;
 
-            public static int abc_alert_dialog_material;
+            public static int accessibility_custom_action_15;
 
-            public static int abc_alert_dialog_title_material;
+            public static int accessibility_custom_action_16;
 
-            public static int abc_cascading_menu_item_layout;
+            public static int accessibility_custom_action_17;
 
-            public static int abc_dialog_title_material;
+            public static int accessibility_custom_action_18;
 
-            public static int abc_expanded_menu_layout;
+            public static int accessibility_custom_action_19;
 
-            public static int abc_list_menu_item_checkbox;
+            public static int accessibility_custom_action_2;
 
-            public static int abc_list_menu_item_icon;
+            public static int accessibility_custom_action_20;
 
-            public static int abc_list_menu_item_layout;
+            public static int accessibility_custom_action_21;
 
-            public static int abc_list_menu_item_radio;
+            public static int accessibility_custom_action_22;
 
-            public static int abc_popup_menu_header_item_layout;
+            public static int accessibility_custom_action_23;
 
-            public static int abc_popup_menu_item_layout;
+            public static int accessibility_custom_action_24;
 
-            public static int abc_screen_content_include;
+            public static int accessibility_custom_action_25;
 
-            public static int abc_screen_simple;
+            public static int accessibility_custom_action_26;
 
-            public static int abc_screen_simple_overlay_action_mode;
+            public static int accessibility_custom_action_27;
 
-            public static int abc_screen_toolbar;
+            public static int accessibility_custom_action_28;
 
-            public static int abc_search_dropdown_item_icons_2line;
+            public static int accessibility_custom_action_29;
 
-            public static int abc_search_view;
+            public static int accessibility_custom_action_3;
 
-            public static int abc_select_dialog_material;
+            public static int accessibility_custom_action_30;
 
-            public static int abc_tooltip;
+            public static int accessibility_custom_action_31;
 
-            public static int bottom_sheet_dialog;
+            public static int accessibility_custom_action_4;
 
-            public static int custom_dialog;
+            public static int accessibility_custom_action_5;
 
-            public static int design_bottom_navigation_item;
+            public static int accessibility_custom_action_6;
 
-            public static int design_bottom_sheet_dialog;
+            public static int accessibility_custom_action_7;
 
-            public static int design_layout_snackbar;
+            public static int accessibility_custom_action_8;
 
-            public static int design_layout_snackbar_include;
+            public static int accessibility_custom_action_9;
 
-            public static int design_layout_tab_icon;
+            public static int action;
 
-            public static int design_layout_tab_text;
+            public static int actions;
+
+            public static int action_bar;
+
+            public static int action_bar_activity_content;
+
+            public static int action_bar_container;
+
+            public static int action_bar_root;
+
+            public static int action_bar_spinner;
+
+            public static int action_bar_subtitle;
+
+            public static int action_bar_title;
+
+            public static int action_container;
+
+            public static int action_context_bar;
+
+            public static int action_divider;
+
+            public static int action_image;
+
+            public static int action_menu_divider;
+
+            public static int action_menu_presenter;
+
+            public static int action_mode_bar;
+
+            public static int action_mode_bar_stub;
+
+            public static int action_mode_close_button;
+
+            public static int action_text;
+
+            public static int activity_chooser_view_content;
+
+            public static int add;
+
+            public static int additional_content;
+
+            public static int advertisingTextView;
+
+            public static int alertTitle;
+
+            public static int aligned;
+
+            public static int all;
+
+            public static int ALT;
+
+            public static int always;
+
+            public static int animateToEnd;
+
+            public static int animateToStart;
+
+            public static int animator;
+
+            public static int arc;
+
+            public static int arrow;
+
+            public static int asConfigured;
+
+            public static int async;
+
+            public static int auto;
+
+            public static int autoComplete;
+
+            public static int autoCompleteToEnd;
+
+            public static int autoCompleteToStart;
+
+            public static int badge;
+
+            public static int barrier;
+
+            public static int baseline;
+
+            public static int base_container;
+
+            public static int beginning;
+
+            public static int beginOnFirstDraw;
+
+            public static int blocking;
+
+            public static int bonus;
+
+            public static int bookmarkImageView;
+
+            public static int bookmarkLayout;
+
+            public static int bookmark_icon_layout;
+
+            public static int bookmark_icon_view;
+
+            public static int bottom;
+
+            public static int bottom_container;
+
+            public static int BOTTOM_END;
+
+            public static int BOTTOM_START;
+
+            public static int bounce;
+
+            public static int button;
+
+            public static int buttonPanel;
+
+            public static int button_negative;
+
+            public static int button_negative_alert;
+
+            public static int button_negative_container;
+
+            public static int button_positive;
+
+            public static int button_positive_alert;
+
+            public static int button_positive_container;
+
+            public static int cache_measures;
+
+            public static int cancel_button;
+
+            public static int cashback;
+
+            public static int center;
+
+            public static int center_horizontal;
+
+            public static int center_vertical;
+
+            public static int chain;
+
+            public static int chains;
+
+            public static int checkbox;
+
+            public static int @checked;
+
+            public static int chip;
+
+            public static int chip1;
+
+            public static int chip2;
+
+            public static int chip3;
+
+            public static int chip_group;
+
+            public static int chronometer;
+
+            public static int circle_center;
+
+            public static int clear_text;
+
+            public static int clip_horizontal;
+
+            public static int clip_vertical;
+
+            public static int clockwise;
+
+            public static int close;
+
+            public static int collapseActionView;
+
+            public static int confirm_button;
+
+            public static int container;
+
+            public static int content;
+
+            public static int contentPanel;
+
+            public static int content_container;
+
+            public static int contiguous;
+
+            public static int coordinator;
+
+            public static int cos;
+
+            public static int counterclockwise;
+
+            public static int credit;
+
+            public static int creditStickerView;
+
+            public static int CTRL;
+
+            public static int custom;
+
+            public static int customPanel;
+
+            public static int cut;
+
+            public static int date_picker_actions;
+
+            public static int decelerate;
+
+            public static int decelerateAndComplete;
+
+            public static int decor_content_parent;
+
+            public static int default_activity_button;
+
+            public static int deltaRelative;
+
+            public static int dependency_ordering;
+
+            public static int description;
+
+            public static int design_bottom_sheet;
 
             public static int design_menu_item_action_area;
 
-            public static int design_navigation_item;
+            public static int design_menu_item_action_area_stub;
 
-            public static int design_navigation_item_header;
+            public static int design_menu_item_text;
 
-            public static int design_navigation_item_separator;
+            public static int design_navigation_view;
 
-            public static int design_navigation_item_subheader;
+            public static int dialog_button;
 
-            public static int design_navigation_menu;
+            public static int dimensions;
 
-            public static int design_navigation_menu_item;
+            public static int direct;
 
-            public static int design_text_input_end_icon;
+            public static int disableHome;
 
-            public static int design_text_input_start_icon;
+            public static int disablePostScroll;
 
-            public static int fragment_progress_dialog;
+            public static int disableScroll;
 
-            public static int info_dialog_primary;
+            public static int disjoint;
 
-            public static int info_dialog_secondary;
+            public static int divider;
 
-            public static int item_divider;
+            public static int dragDown;
 
-            public static int material_chip_input_combo;
+            public static int dragEnd;
 
-            public static int material_clockface_textview;
+            public static int dragLeft;
 
-            public static int material_clockface_view;
+            public static int dragRight;
+
+            public static int dragStart;
+
+            public static int dragUp;
+
+            public static int dropdown_menu;
+
+            public static int easeIn;
+
+            public static int easeInOut;
+
+            public static int easeOut;
+
+            public static int edit_query;
+
+            public static int edit_text;
+
+            public static int elastic;
+
+            public static int emptyIcon;
+
+            public static int emptyText;
+
+            public static int empty_action;
+
+            public static int empty_container;
+
+            public static int empty_description;
+
+            public static int empty_icon;
+
+            public static int empty_state_container;
+
+            public static int empty_text;
+
+            public static int empty_title;
+
+            public static int end;
+
+            public static int endToStart;
+
+            public static int enterAlways;
+
+            public static int enterAlwaysCollapsed;
+
+            public static int error_container;
+
+            public static int exitUntilCollapsed;
+
+            public static int expand_activities_button;
+
+            public static int expanded_menu;
+
+            public static int fade;
+
+            public static int favorites_all;
+
+            public static int fill;
+
+            public static int fill_horizontal;
+
+            public static int fill_vertical;
+
+            public static int filled;
+
+            public static int fitToContents;
+
+            public static int @fixed;
+
+            public static int flip;
+
+            public static int floating;
+
+            public static int forever;
+
+            public static int fragment_container_view_tag;
+
+            public static int FUNCTION;
+
+            public static int ghost_view;
+
+            public static int ghost_view_holder;
+
+            public static int gone;
+
+            public static int graph;
+
+            public static int graph_wrap;
+
+            public static int group_divider;
+
+            public static int grouping;
+
+            public static int groups;
+
+            public static int guideline;
+
+            public static int header_title;
+
+            public static int hide;
+
+            public static int hideable;
+
+            public static int home;
+
+            public static int homeAsUp;
+
+            public static int honorRequest;
+
+            public static int icon;
+
+            public static int icon_container;
+
+            public static int icon_group;
+
+            public static int ifRoom;
+
+            public static int ignore;
+
+            public static int ignoreRequest;
+
+            public static int image;
+
+            public static int image_view_pager;
+
+            public static int info;
+
+            public static int infoLayout;
+
+            public static int input_layout;
+
+            public static int invisible;
+
+            public static int inward;
+
+            public static int italic;
+
+            public static int items_container;
+
+            public static int item_touch_helper_previous_elevation;
+
+            public static int jumpToEnd;
+
+            public static int jumpToStart;
+
+            public static int labeled;
+
+            public static int layout;
+
+            public static int left;
+
+            public static int leftToRight;
+
+            public static int left_icon;
+
+            public static int left_icon_container;
+
+            public static int left_image_container;
+
+            public static int left_side;
+
+            public static int line1;
+
+            public static int line3;
+
+            public static int linear;
+
+            public static int link;
+
+            public static int listMode;
+
+            public static int list_content;
+
+            public static int list_item;
+
+            public static int masked;
 
             public static int material_clock_display;
 
-            public static int material_clock_display_divider;
+            public static int material_clock_face;
+
+            public static int material_clock_hand;
+
+            public static int material_clock_period_am_button;
+
+            public static int material_clock_period_pm_button;
 
             public static int material_clock_period_toggle;
 
-            public static int material_clock_period_toggle_land;
+            public static int material_hour_text_input;
 
-            public static int material_radial_view_group;
+            public static int material_hour_tv;
+
+            public static int material_label;
+
+            public static int material_minute_text_input;
+
+            public static int material_minute_tv;
 
             public static int material_textinput_timepicker;
 
-            public static int material_timepicker;
+            public static int material_timepicker_cancel_button;
 
-            public static int material_timepicker_dialog;
+            public static int material_timepicker_container;
 
-            public static int material_timepicker_textinput_display;
+            public static int material_timepicker_edit_text;
 
-            public static int material_time_chip;
+            public static int material_timepicker_mode_button;
 
-            public static int material_time_input;
+            public static int material_timepicker_ok_button;
 
-            public static int mtrl_alert_dialog;
+            public static int material_timepicker_view;
 
-            public static int mtrl_alert_dialog_actions;
+            public static int material_value_index;
 
-            public static int mtrl_alert_dialog_title;
+            public static int message;
 
-            public static int mtrl_alert_select_dialog_item;
+            public static int message_container;
 
-            public static int mtrl_alert_select_dialog_multichoice;
+            public static int META;
 
-            public static int mtrl_alert_select_dialog_singlechoice;
+            public static int middle;
 
-            public static int mtrl_calendar_day;
+            public static int mini;
+
+            public static int month_grid;
+
+            public static int month_navigation_bar;
+
+            public static int month_navigation_fragment_toggle;
+
+            public static int month_navigation_next;
+
+            public static int month_navigation_previous;
+
+            public static int month_title;
+
+            public static int motion_base;
+
+            public static int mtrl_anchor_parent;
+
+            public static int mtrl_calendar_day_selector_frame;
 
             public static int mtrl_calendar_days_of_week;
 
-            public static int mtrl_calendar_day_of_week;
+            public static int mtrl_calendar_frame;
 
-            public static int mtrl_calendar_horizontal;
-
-            public static int mtrl_calendar_month;
+            public static int mtrl_calendar_main_pane;
 
             public static int mtrl_calendar_months;
 
-            public static int mtrl_calendar_month_labeled;
+            public static int mtrl_calendar_selection_frame;
 
-            public static int mtrl_calendar_month_navigation;
+            public static int mtrl_calendar_text_input_frame;
 
-            public static int mtrl_calendar_vertical;
+            public static int mtrl_calendar_year_selector_frame;
 
-            public static int mtrl_calendar_year;
+            public static int mtrl_card_checked_layer_id;
 
-            public static int mtrl_layout_snackbar;
+            public static int mtrl_child_content_container;
 
-            public static int mtrl_layout_snackbar_include;
+            public static int mtrl_internal_children_alpha_tag;
 
-            public static int mtrl_navigation_rail_item;
-
-            public static int mtrl_picker_actions;
-
-            public static int mtrl_picker_dialog;
+            public static int mtrl_motion_snapshot_view;
 
             public static int mtrl_picker_fullscreen;
 
-            public static int mtrl_picker_header_dialog;
-
-            public static int mtrl_picker_header_fullscreen;
+            public static int mtrl_picker_header;
 
             public static int mtrl_picker_header_selection_text;
 
-            public static int mtrl_picker_header_title_text;
+            public static int mtrl_picker_header_title_and_selection;
 
             public static int mtrl_picker_header_toggle;
 
             public static int mtrl_picker_text_input_date;
 
-            public static int mtrl_picker_text_input_date_range;
+            public static int mtrl_picker_text_input_range_end;
 
-            public static int notification_action;
+            public static int mtrl_picker_text_input_range_start;
 
-            public static int notification_action_tombstone;
+            public static int mtrl_picker_title_text;
 
-            public static int notification_template_custom_big;
+            public static int mtrl_view_tag_bottom_padding;
 
-            public static int notification_template_icon_group;
+            public static int multiply;
 
-            public static int notification_template_part_chronometer;
+            public static int navigation_bar_item_icon_view;
 
-            public static int notification_template_part_time;
+            public static int navigation_bar_item_labels_group;
 
-            public static int progress_dialog;
+            public static int navigation_bar_item_large_label_view;
 
-            public static int select_dialog_item_material;
+            public static int navigation_bar_item_small_label_view;
 
-            public static int select_dialog_multichoice_material;
+            public static int navigation_header_container;
 
-            public static int select_dialog_singlechoice_material;
+            public static int never;
 
-            public static int support_simple_spinner_dropdown_item;
+            public static int noScroll;
 
-            public static int test_action_chip;
+            public static int none;
 
-            public static int test_chip_zero_corner_radius;
+            public static int normal;
 
-            public static int test_design_checkbox;
+            public static int notification_background;
 
-            public static int test_design_radiobutton;
+            public static int notification_main_column;
 
-            public static int test_navigation_bar_item_layout;
+            public static int notification_main_column_container;
 
-            public static int test_reflow_chipgroup;
+            public static int notify_badge;
 
-            public static int test_toolbar;
+            public static int NO_DEBUG;
 
-            public static int test_toolbar_custom_background;
+            public static int off;
 
-            public static int test_toolbar_elevation;
+            public static int offer;
 
-            public static int test_toolbar_surface;
+            public static int offerStickerView;
 
-            public static int text_view_without_line_height;
+            public static int offers_all;
 
-            public static int text_view_with_line_height_from_appearance;
+            public static int on;
 
-            public static int text_view_with_line_height_from_layout;
+            public static int outline;
 
-            public static int text_view_with_line_height_from_style;
+            public static int outward;
 
-            public static int text_view_with_theme_line_height;
+            public static int packed;
 
-            public static int view_actionbar_menu_progress;
+            public static int page_indicator;
 
-            public static int view_alert_dialog;
+            public static int parallax;
 
-            public static int view_empty_list;
+            public static int parent;
 
-            public static int view_empty_state_horizontal;
+            public static int parentPanel;
 
-            public static int view_empty_state_vertical;
+            public static int parentRelative;
 
-            public static int view_empty_state_vertical_action;
+            public static int parent_matrix;
 
-            public static int view_empty_state_vertical_title;
+            public static int password_toggle;
 
-            public static int view_fab;
+            public static int path;
 
-            public static int view_form_select;
+            public static int pathRelative;
 
-            public static int view_image_view_pager;
+            public static int peekHeight;
 
-            public static int view_popup;
+            public static int percent;
 
-            public static int view_progressbar;
+            public static int percentStickerView;
 
-            public static int view_shopping_card_medium;
+            public static int photoImageView;
 
-            public static int view_shopping_card_shimmer_medium;
+            public static int photoLayout;
 
-            public static int view_shopping_card_shimmer_small;
+            public static int photoPlaceholderImageView;
 
-            public static int view_shopping_card_small;
+            public static int pin;
 
-            public static int view_shop_card_content;
+            public static int position;
 
-            public static int view_shop_card_shimmer;
+            public static int postLayout;
 
-            public static int view_text_input;
+            public static int primary;
 
-            public static int view_toolbar;
+            public static int progress;
 
-            public static int view_toolbar_no_divider;
+            public static int progress_circular;
 
-            public static int view_top_message_container;
+            public static int progress_container;
 
-            public static int ym_bonuses;
+            public static int progress_horizontal;
 
-            public static int ym_gui_base_bottom_sheet;
+            public static int radio;
 
-            public static int ym_gui_bottom_sheet_dialog;
+            public static int ratio;
 
-            public static int ym_gui_empty_state_large_view;
+            public static int rectangles;
 
-            public static int ym_gui_empty_state_small_view;
+            public static int result;
 
-            public static int ym_gui_empty_state_view;
+            public static int reverseSawtooth;
 
-            public static int ym_gui_headline_primary_action;
+            public static int right;
 
-            public static int ym_gui_headline_primary_icon;
+            public static int rightToLeft;
 
-            public static int ym_gui_headline_primary_link_tag;
+            public static int right_icon;
 
-            public static int ym_gui_headline_secondary_action;
+            public static int right_icon_container;
 
-            public static int ym_gui_headline_secondary_icon;
+            public static int right_image_container;
 
-            public static int ym_gui_informer_view;
+            public static int right_side;
 
-            public static int ym_gui_item_action;
+            public static int root;
 
-            public static int ym_gui_item_action_l;
+            public static int rounded;
 
-            public static int ym_gui_item_bonus;
+            public static int row_index_key;
 
-            public static int ym_gui_item_bonus_l;
+            public static int save_non_transition_alpha;
 
-            public static int ym_gui_item_copy;
+            public static int save_overlay_view;
 
-            public static int ym_gui_item_data;
+            public static int sawtooth;
 
-            public static int ym_gui_item_detail;
+            public static int scale;
 
-            public static int ym_gui_item_detail_l;
+            public static int screen;
 
-            public static int ym_gui_item_detail_progress;
+            public static int scroll;
 
-            public static int ym_gui_item_detail_secondary_view;
+            public static int scrollIndicatorDown;
 
-            public static int ym_gui_item_double_image;
+            public static int scrollIndicatorUp;
 
-            public static int ym_gui_item_icon;
+            public static int scrollView;
 
-            public static int ym_gui_item_icon_l;
+            public static int scrollable;
 
-            public static int ym_gui_item_link;
+            public static int scroll_view;
 
-            public static int ym_gui_item_link_l;
+            public static int search_badge;
 
-            public static int ym_gui_item_shimmer_l;
+            public static int search_bar;
 
-            public static int ym_gui_item_tag;
+            public static int search_button;
 
-            public static int ym_gui_item_tag_l;
+            public static int search_close_btn;
 
-            public static int ym_gui_item_tag_progress;
+            public static int search_edit_frame;
 
-            public static int ym_gui_item_vertical_data;
+            public static int search_go_btn;
 
-            public static int ym_tip;
+            public static int search_mag_icon;
 
-            public static int ym_tip_double_icon;
-        }
+            public static int search_plate;
 
-        
-        /// <summary>
-        ///     Container for all Id resource IDs
-        /// </summary>
-        public partial class Id
-        {
+            public static int search_src_text;
+
+            public static int search_voice_btn;
+
+            public static int select_dialog_listview;
+
+            public static int selected;
+
+            public static int selection_type;
+
+            public static int SHIFT;
+
+            public static int shopping_card_image;
+
+            public static int shopping_card_title;
+
+            public static int shortcut;
+
+            public static int showCustom;
+
+            public static int showHome;
+
+            public static int showTitle;
+
+            public static int SHOW_ALL;
+
+            public static int SHOW_PATH;
+
+            public static int SHOW_PROGRESS;
+
+            public static int sin;
+
+            public static int skipCollapsed;
+
+            public static int slide;
+
+            public static int snackbar_action;
+
+            public static int snackbar_text;
+
+            public static int snap;
+
+            public static int snapMargins;
+
+            public static int spacer;
+
+            public static int special_effects_controller_view_tag;
+
+            public static int spline;
+
+            public static int split_action_bar;
+
+            public static int spread;
+
+            public static int spread_inside;
+
+            public static int square;
+
+            public static int src_atop;
+
+            public static int src_in;
+
+            public static int src_over;
+
+            public static int standard;
+
+            public static int start;
+
+            public static int startHorizontal;
+
+            public static int startToEnd;
+
+            public static int startVertical;
+
+            public static int staticLayout;
+
+            public static int staticPostLayout;
+
+            public static int stop;
+
+            public static int stretch;
+
+            public static int sub_title;
+
+            public static int sub_value;
+
+            public static int submenuarrow;
+
+            public static int submit_area;
+
+            public static int subtitle;
+
+            public static int SYM;
+
+            public static int tabMode;
+
+            public static int tag;
+
+            public static int tag_accessibility_actions;
+
+            public static int tag_accessibility_clickable_spans;
+
+            public static int tag_accessibility_heading;
+
+            public static int tag_accessibility_pane_title;
+
+            public static int tag_on_apply_window_listener;
+
+            public static int tag_on_receive_content_listener;
+
+            public static int tag_on_receive_content_mime_types;
+
+            public static int tag_screen_reader_focusable;
+
+            public static int tag_state_description;
+
+            public static int tag_transition_group;
+
+            public static int tag_unhandled_key_event_manager;
+
+            public static int tag_unhandled_key_listeners;
+
+            public static int tag_window_insets_animation_callback;
+
+            public static int test_checkbox_android_button_tint;
+
+            public static int test_checkbox_app_button_tint;
+
+            public static int test_radiobutton_android_button_tint;
+
+            public static int test_radiobutton_app_button_tint;
+
+            public static int text;
+
+            public static int text2;
+
+            public static int textEnd;
+
+            public static int textSpacerNoButtons;
+
+            public static int textSpacerNoTitle;
+
+            public static int textStart;
+
+            public static int textTop;
+
+            public static int text_content;
+
+            public static int text_input_end_icon;
+
+            public static int text_input_error_icon;
+
+            public static int text_input_start_icon;
+
+            public static int textinput_counter;
+
+            public static int textinput_error;
+
+            public static int textinput_helper_text;
+
+            public static int textinput_placeholder;
+
+            public static int textinput_prefix_text;
+
+            public static int textinput_suffix_text;
+
+            public static int time;
+
+            public static int title;
+
+            public static int titleDividerNoCustom;
+
+            public static int titleTextView;
+
+            public static int title_template;
+
+            public static int toggle;
+
+            public static int toolbar;
+
+            public static int top;
+
+            public static int topPanel;
+
+            public static int top_bar;
+
+            public static int top_container;
+
+            public static int TOP_END;
+
+            public static int TOP_START;
+
+            public static int touch_outside;
+
+            public static int transitionToEnd;
+
+            public static int transitionToStart;
+
+            public static int transition_current_scene;
+
+            public static int transition_layout_save;
+
+            public static int transition_position;
+
+            public static int transition_scene_layoutid_cache;
+
+            public static int transition_transform;
+
+            public static int triangle;
+
+            public static int @unchecked;
+
+            public static int uniform;
+
+            public static int unlabeled;
+
+            public static int unlimited;
+
+            public static int up;
+
+            public static int useLogo;
+
+            public static int value;
+
+            public static int valueTextView;
+
+            public static int vector;
+
+            public static int view_offset_helper;
+
+            public static int view_tree_lifecycle_owner;
+
+            public static int view_tree_saved_state_registry_owner;
+
+            public static int view_tree_view_model_store_owner;
+
+            public static int visible;
+
+            public static int visible_removing_fragment_view_tag;
+
+            public static int withText;
+
+            public static int withinBounds;
+
+            public static int wrap;
+
+            public static int wrap_content;
+
+            public static int ym_bonuses_icon;
+
+            public static int ym_bonuses_value;
+
+            public static int zero_corner_chip;
+
             static Id()
             {
                 accelerate = 2131361806;
